@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
+
+#nullable disable
+
+namespace LoanManagement.Migrations
+{
+    public partial class initial_create : Migration
+    {
+    }
+}
