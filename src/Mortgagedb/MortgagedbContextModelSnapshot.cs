@@ -11,7 +11,7 @@ using Pomelo.EntityFrameworkCore.MySql.Metadata;
 namespace LoanManagement.Migrations.Mortgagedb
 {
     [DbContext(typeof(MortgagedbContext))]
-    internal class MortgagedbContextModelSnapshot : ModelSnapshot
+    internal partial class MortgagedbContextModelSnapshot : ModelSnapshot
     {
         protected override void BuildModel(ModelBuilder modelBuilder)
         {
