@@ -6,6 +6,7 @@
 #   bash scripts/mariadb.sh run CMD...  starts it, runs CMD with ConnectionStrings__Mortgagedb set
 #                                       to it, then stops it; exits with CMD's status
 set -euo pipefail
+export PATH="$PATH:/usr/sbin:/sbin"
 
 port=${MARIADB_PORT:-3307}
 dir=${MARIADB_DIR:-${TMPDIR:-/tmp}/mortgagedb-mariadb-$port}
