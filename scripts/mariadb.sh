@@ -4,7 +4,7 @@
 #                                       server with a new data directory on localhost:$MARIADB_PORT
 #   bash scripts/mariadb.sh stop        stops it by its pid and removes its data directory
 #   bash scripts/mariadb.sh run CMD...  starts it, runs CMD with ConnectionStrings__Mortgagedb set
-#                                       to it, then stops it; exits with CMD's status
+#                                       to it, then stops it unless it already ran; exits with CMD's status
 set -euo pipefail
 export PATH="$PATH:/usr/sbin:/sbin"
 
@@ -23,6 +23,7 @@ start() {
     install
     if [ -f "$dir/mariadbd.pid" ] && kill -0 "$(cat "$dir/mariadbd.pid")" 2>/dev/null; then
         echo "MariaDB already runs on port $port" >&2
+        running=1
         return
     fi
     rm -rf "$dir"
@@ -60,7 +61,7 @@ case "${1:-}" in
     run)
         shift
         start
-        trap stop EXIT
+        [ -n "${running:-}" ] || trap stop EXIT
         ConnectionStrings__Mortgagedb="$connection" "$@"
         ;;
     *) echo "usage: $0 start|stop|run COMMAND..." >&2; exit 2 ;;
